@@ -182,14 +182,14 @@ namespace BRAVITIA
                     fileinfo.Attributes = FileAttributes.Normal;
                     if (userCom.Read_ExcelREG(sheet))
                     {
-                        wk.Clear();
+                        wk.Close();
                         labPFLocal.Text = "柔性振动平台控制系统  配方：" + openFile.FileName.ToString();
                         ConfigbuttonEnable(dSkinTabControl2.SelectedIndex);
                     }
                     else
                     {
                         labPFLocal.Text = "柔性振动平台控制系统 ";
-                        wk.Clear();
+                        wk.Close();
                     }
                 }
                 catch (Exception ex)
@@ -233,7 +233,7 @@ namespace BRAVITIA
 
                 wk.Write(file1);//写入文件
                 file1.Close();
-                wk.Clear();
+                wk.Close();
                 myMessageBoxShow("保存配方成功！");
             }
             catch (Exception ex)
@@ -306,7 +306,7 @@ namespace BRAVITIA
                     FileStream file1 = new FileStream(localFilePath, FileMode.Open, FileAccess.Write);
                     wk.Write(file1);//写入文件
                     file1.Close();
-                    wk.Clear();
+                    wk.Close();
                     myMessageBoxShow("另存为配方成功！");
                 }
                 catch (Exception ex)
@@ -358,7 +358,7 @@ namespace BRAVITIA
                     openFile.FileName = localFilePath;
                     if (userCom.Read_ExcelREG(sheet))
                     {
-                        wk.Clear();
+                        wk.Close();
                         labPFLocal.Text = "柔性振动平台控制系统  配方：" + openFile.FileName.ToString();
                         ConfigbuttonEnable(dSkinTabControl2.SelectedIndex);
                         myMessageBoxShow("新建配方成功！");
@@ -368,7 +368,7 @@ namespace BRAVITIA
                         labPFLocal.Text = "柔性振动平台控制系统 ";
                     }
                     file1.Close();
-                    wk.Clear();
+                    wk.Close();
                 }
                 catch (Exception ex)
                 {

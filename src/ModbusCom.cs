@@ -538,7 +538,7 @@ namespace BRAVITIA
                             dataAll[102] = LightReg2[7];
                             if (LightReg2[6] != userData._numLightAAutoEn)//光源A自动开启
                             {
-                                userData._numLightAAutoEn = (int)LightReg2[6];
+                                userData._numLightAAutoEn = LightReg2[6];
                                 // The high nibble tags source and lamp: 0xA0 for lamp A and 0xB0
                                 // for lamp B when read from the device, 0xC0 and 0xD0 when loaded
                                 // from a recipe. The low bits carry the flag. Example: flag 1 on
@@ -547,7 +547,7 @@ namespace BRAVITIA
                             }
                             if (LightReg2[7] != userData._numLightBAutoEn)//光源B自动开启
                             {
-                                userData._numLightBAutoEn = (int)LightReg2[7];
+                                userData._numLightBAutoEn = LightReg2[7];
                                 LightOpenAutoEven((176 | LightReg2[7]), null);
 
                             }
