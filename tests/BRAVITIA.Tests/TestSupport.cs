@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Device;
 using Xunit;
 
@@ -56,6 +58,19 @@ namespace BRAVITIA.Tests
         }
 
         /// <summary>
+        /// Creates and shows the main window as Program.Main does, from the output folder that
+        /// holds its Font and ReadOnly files. Call inside Sta.
+        /// </summary>
+        public static Form1 OpenForm()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Form1 form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
         /// Runs a test body on its own STA thread, as WinForms code expects.
         /// </summary>
         public static void Sta(Action body)
@@ -71,6 +86,38 @@ namespace BRAVITIA.Tests
             thread.Join();
             if (error != null)
                 throw new Exception("test body failed", error);
+        }
+    }
+
+    /// <summary>
+    /// Answers the program's modal message boxes while it lives: every shown myMessagebox is
+    /// closed with the named button (btnOk or btnCancel) and its title and text are recorded.
+    /// Create it on the test's UI thread before the call that shows a box.
+    /// </summary>
+    public sealed class BoxAnswerer : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public BoxAnswerer(string button = "btnOk")
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in new List<Form>(Application.OpenForms.Cast<Form>()))
+                {
+                    if (box is myMessagebox && box.Visible)
+                    {
+                        Texts.Add(box.Controls.Find("labTitle", true)[0].Text + "|" + box.Controls.Find("labText", true)[0].Text);
+                        ((Button)box.Controls.Find(button, true)[0]).PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }
