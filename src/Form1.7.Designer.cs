@@ -81,6 +81,7 @@ namespace BRAVITIA
             // dSkinLabel49
             // 
             this.dSkinLabel49.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.dSkinLabel49.AutoSize = true;
             this.dSkinLabel49.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel49.ForeColor = System.Drawing.Color.DarkGray;
             this.dSkinLabel49.Location = new System.Drawing.Point(787, 13);
@@ -129,7 +130,8 @@ namespace BRAVITIA
             this.RadioQG.ForeColor = System.Drawing.Color.White;
             this.RadioQG.InnerPaddingWidth = 2;
             this.RadioQG.InnerRectInflate = 4;
-            this.RadioQG.Location = new System.Drawing.Point(508, 3);
+            this.RadioQG.Location = new System.Drawing.Point(508, 0);
+            this.RadioQG.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
             this.RadioQG.Name = "RadioQG";
             this.RadioQG.Size = new System.Drawing.Size(58, 21);
             this.RadioQG.SpaceBetweenCheckMarkAndText = 3;
@@ -207,7 +209,8 @@ namespace BRAVITIA
             this.RadioFD.ForeColor = System.Drawing.Color.White;
             this.RadioFD.InnerPaddingWidth = 2;
             this.RadioFD.InnerRectInflate = 4;
-            this.RadioFD.Location = new System.Drawing.Point(150, 3);
+            this.RadioFD.Location = new System.Drawing.Point(150, 0);
+            this.RadioFD.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
             this.RadioFD.Name = "RadioFD";
             this.RadioFD.Size = new System.Drawing.Size(58, 21);
             this.RadioFD.SpaceBetweenCheckMarkAndText = 3;
@@ -477,6 +480,7 @@ namespace BRAVITIA
             // dSkinLabel48
             // 
             this.dSkinLabel48.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.dSkinLabel48.AutoSize = true;
             this.dSkinLabel48.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel48.ForeColor = System.Drawing.Color.White;
             this.dSkinLabel48.Location = new System.Drawing.Point(110, 56);
@@ -736,7 +740,7 @@ namespace BRAVITIA
         System.Drawing.Color.White};
             this.dSkinTabControl2.SelectedBottomLineColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(158)))), ((int)(((byte)(255)))));
             this.dSkinTabControl2.SelectedBottomLineHeight = ((uint)(2u));
-            this.dSkinTabControl2.Size = new System.Drawing.Size(1030, 485);
+            this.dSkinTabControl2.Size = new System.Drawing.Size(1030, 426);
             this.dSkinTabControl2.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
             this.dSkinTabControl2.TabIndex = 2;
             this.dSkinTabControl2.UpdownBtnArrowNormalColor = System.Drawing.Color.Black;
@@ -754,7 +758,7 @@ namespace BRAVITIA
             this.dSkinTabPage6.Location = new System.Drawing.Point(0, 1);
             this.dSkinTabPage6.Margin = new System.Windows.Forms.Padding(6, 4, 6, 4);
             this.dSkinTabPage6.Name = "dSkinTabPage6";
-            this.dSkinTabPage6.Size = new System.Drawing.Size(1030, 484);
+            this.dSkinTabPage6.Size = new System.Drawing.Size(1023, 420);
             this.dSkinTabPage6.TabIndex = 0;
             this.dSkinTabPage6.TabItemImage = null;
             this.dSkinTabPage6.Text = "控制器";
@@ -769,7 +773,7 @@ namespace BRAVITIA
             this.dSkinTabPage7.Location = new System.Drawing.Point(0, 1);
             this.dSkinTabPage7.Margin = new System.Windows.Forms.Padding(6, 4, 6, 4);
             this.dSkinTabPage7.Name = "dSkinTabPage7";
-            this.dSkinTabPage7.Size = new System.Drawing.Size(1030, 484);
+            this.dSkinTabPage7.Size = new System.Drawing.Size(1023, 420);
             this.dSkinTabPage7.TabIndex = 1;
             this.dSkinTabPage7.TabItemImage = null;
             this.dSkinTabPage7.Text = "配方";
@@ -889,6 +893,7 @@ namespace BRAVITIA
             // 
             // dSkinLabel23
             // 
+            this.dSkinLabel23.AutoSize = true;
             this.dSkinLabel23.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel23.ForeColor = System.Drawing.Color.DarkGray;
             this.dSkinLabel23.Location = new System.Drawing.Point(555, 15);

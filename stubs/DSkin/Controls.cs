@@ -29,8 +29,13 @@ namespace DSkin.Controls
         public int RightWidth { get; set; }
     }
 
+    /// <summary>Sizes itself to its text, as the designer code expects (it sets no AutoSize).</summary>
     public class DSkinLabel : Label
     {
+        public DSkinLabel()
+        {
+            AutoSize = true;
+        }
     }
 
     public class DSkinIcon : Label
@@ -313,14 +318,28 @@ namespace DSkin.Controls
         public Color UpdownBtnBorderColor { get; set; }
     }
 
-    /// <summary>One entry of a tab bar; a click shows its TabPage in the bar's TabControl.</summary>
+    /// <summary>
+    /// One entry of a tab bar, drawn with its NormalImage; a click shows its TabPage in the bar's
+    /// TabControl.
+    /// </summary>
     public class DSkinTabItem : DuiBaseControl
     {
+        public DSkinTabItem()
+        {
+            BackgroundImageLayout = ImageLayout.Stretch;
+        }
+
         public TabPage TabPage { get; set; }
         public Color HoverColor { get; set; }
         public Color PressColor { get; set; }
         public Image HoverImage { get; set; }
-        public Image NormalImage { get; set; }
+
+        public Image NormalImage
+        {
+            get { return BackgroundImage; }
+            set { BackgroundImage = value; }
+        }
+
         public Image PressedImage { get; set; }
         public bool DrawDisabled { get; set; }
 

@@ -65,6 +65,9 @@ namespace BRAVITIA.Tests
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Form1 form = new Form1();
+            // Closing the main window ends the process (Environment.Exit in Form1_FormClosed),
+            // which would end the test run: tests close it without that handler.
+            form.FormClosed -= (FormClosedEventHandler)Delegate.CreateDelegate(typeof(FormClosedEventHandler), form, "Form1_FormClosed");
             form.Show();
             Application.DoEvents();
             return form;
