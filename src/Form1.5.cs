@@ -273,10 +273,7 @@ namespace BRAVITIA
 
             //点了保存按钮进入  
             string localFilePath = sfd.FileName;        //获得文件路径  
-            // A cancelled dialog leaves FileName empty, which has no colon. A chosen path always
-            // contains the drive colon.
-            if (localFilePath.IndexOf(":") < 0)
-                return; //被点了取消  
+            // A cancelled dialog leaves FileName empty, which the check below skips.
             if (localFilePath != "")
             {
                 try
@@ -335,8 +332,6 @@ namespace BRAVITIA
             //点了保存按钮进入  
             string localFilePath = sfd.FileName;        //获得文件路径  
 
-            if (localFilePath.IndexOf(":") < 0)
-                return; //被点了取消  
             if (localFilePath != "")
             {
                 try
@@ -958,8 +953,6 @@ namespace BRAVITIA
             sfd.ShowDialog();   //显示保存对话框
             //点了保存按钮进入  
             string localFilePath = sfd.FileName;        //获得文件路径  
-            if (localFilePath.IndexOf(":") < 0)
-                return; //被点了取消  
             if (localFilePath != "")
             {
                 ConnectTxtWrite(sfd.FileName);
