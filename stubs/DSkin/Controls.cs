@@ -80,8 +80,14 @@ namespace DSkin.Controls
         public TextRenderingHint TextRenderMode { get; set; }
     }
 
+    /// <summary>Sizes itself to its text, like DSkinLabel.</summary>
     public class DSkinRadioButton : RadioButton
     {
+        public DSkinRadioButton()
+        {
+            AutoSize = true;
+        }
+
         public Color CheckFlagColor { get; set; }
         public Color CheckFlagColorDisabled { get; set; }
         public Color CheckRectBackColorDisabled { get; set; }
