@@ -19,39 +19,25 @@ namespace BRAVITIA.Tests
     /// </summary>
     public class EthernetTests
     {
-        internal static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly", "ConnectParaneters.txt");
-
         /// <summary>
-        /// Opens the main window pointed at the board (127.0.0.1, board.Port) and runs body. After
-        /// it the link is dropped, the window closed, the board stopped and the connection
-        /// settings file, which connect and disconnect rewrite, put back.
+        /// Opens the main window pointed at the board (127.0.0.1, board.Port) and runs body; the
+        /// board is stopped after.
         /// </summary>
         internal static void OnForm(Board board, Action<Form1> body)
         {
-            byte[] settings = File.ReadAllBytes(SettingsFile);
             try
             {
-                Sta(() =>
+                WithForm(form =>
                 {
-                    Form1 form = OpenForm();
-                    try
-                    {
-                        myIPaddressBoxc2 ip = Get<myIPaddressBoxc2>(form, "connectIP");
-                        ip.myText1 = "127"; ip.myText2 = "0"; ip.myText3 = "0"; ip.myText4 = "1";
-                        Get<UserControl1>(form, "numEthConnectPort").Value = board.Port;
-                        body(form);
-                    }
-                    finally
-                    {
-                        form.userCom.EthUnConnectFun();
-                        form.Close();
-                    }
+                    myIPaddressBoxc2 ip = Get<myIPaddressBoxc2>(form, "connectIP");
+                    ip.myText1 = "127"; ip.myText2 = "0"; ip.myText3 = "0"; ip.myText4 = "1";
+                    Get<UserControl1>(form, "numEthConnectPort").Value = board.Port;
+                    body(form);
                 });
             }
             finally
             {
                 board.Stop();
-                File.WriteAllBytes(SettingsFile, settings);
             }
         }
 

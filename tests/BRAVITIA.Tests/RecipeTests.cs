@@ -29,33 +29,21 @@ namespace BRAVITIA.Tests
         /// </summary>
         private static void OnRecipePage(Action<Form1, Board, string> body)
         {
-            string settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly", "ConnectParaneters.txt");
-            byte[] saved = File.ReadAllBytes(settings);
             string dir = Path.Combine(Path.GetTempPath(), "recipes-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             Board board = StartBoard();
             try
             {
-                Sta(() =>
+                WithForm(form =>
                 {
-                    Form1 form = OpenForm();
-                    try
-                    {
-                        Get<UserControl1>(form, "numEthConnectPort").Value = board.Port;
-                        Get<DSkinTabControl>(form, "dSkinTabControl2").SelectedIndex = 1;
-                        body(form, board, dir);
-                    }
-                    finally
-                    {
-                        form.userCom.EthUnConnectFun();
-                        form.Close();
-                    }
+                    Get<UserControl1>(form, "numEthConnectPort").Value = board.Port;
+                    Get<DSkinTabControl>(form, "dSkinTabControl2").SelectedIndex = 1;
+                    body(form, board, dir);
                 });
             }
             finally
             {
                 board.Stop();
-                File.WriteAllBytes(settings, saved);
                 Directory.Delete(dir, true);
             }
         }
@@ -109,16 +97,6 @@ namespace BRAVITIA.Tests
             {
                 ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
                 return rows.Select(r => sheet.GetRow(r).GetCell(3).NumericCellValue).ToArray();
-            }
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
             }
         }
 
@@ -368,44 +346,6 @@ namespace BRAVITIA.Tests
                 Pump(() => board.Registers[176] == 0);
                 Assert.Equal(0, board.Registers[176]);
             });
-        }
-    }
-
-    /// <summary>
-    /// Answers the first file dialog the program shows while it lives. Under Mono a FileDialog
-    /// shows a managed form (CommonDialog.DialogForm, in Application.OpenForms): the path is
-    /// typed into its file name box and accepted.
-    /// </summary>
-    internal sealed class FileAnswerer : IDisposable
-    {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-
-        public FileAnswerer(string path)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo owner = form.GetType().GetField("owner", Private);
-                    if (owner == null || !form.Visible || !timer.Enabled)
-                        continue;
-                    timer.Stop();
-                    FileDialog dialog = (FileDialog)owner.GetValue(form);
-                    // Accepting needs the shown folder to exist (Mono's default, ~/Desktop, may
-                    // not): go to the file's folder first, as the user would.
-                    object view = typeof(FileDialog).GetField("mwfFileView", Private).GetValue(dialog);
-                    view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
-                }
-            };
-            timer.Start();
-        }
-
-        public void Dispose()
-        {
-            timer.Dispose();
         }
     }
 }

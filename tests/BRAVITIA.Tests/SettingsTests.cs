@@ -17,39 +17,12 @@ namespace BRAVITIA.Tests
     /// </summary>
     public class SettingsTests
     {
-        /// <summary>
-        /// Opens the main window for body and closes it after; the connection settings file the
-        /// window saves on connect and disconnect is put back as it was.
-        /// </summary>
-        internal static void WithForm(Action<Form1> body)
-        {
-            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly", "ConnectParaneters.txt");
-            string saved = File.ReadAllText(file);
-            Sta(() =>
-            {
-                Form1 form = OpenForm();
-                try { body(form); }
-                finally { form.Close(); File.WriteAllText(file, saved); }
-            });
-        }
-
         /// <summary>Connects as the user does: port field, then the connect button.</summary>
         internal static void Connect(Form1 form, Board board)
         {
             Get<UserControl1>(form, "numEthConnectPort").Value = board.Port;
             Get<DSkinButton>(form, "btnEthConnect").PerformClick();
             Assert.True(form.userCom._ConnecIsOk);
-        }
-
-        /// <summary>Runs the message loop (timers, boxes) until done() or 5 s.</summary>
-        internal static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(5);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         /// <summary>A board on a port the recipe's port field (0-9999) can hold.</summary>

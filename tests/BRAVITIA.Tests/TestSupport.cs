@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -73,6 +74,35 @@ namespace BRAVITIA.Tests
             return form;
         }
 
+        /// <summary>The connection settings file the window reads at start and saves on connect and disconnect.</summary>
+        public static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly", "ConnectParaneters.txt");
+
+        /// <summary>
+        /// Opens the main window for body, then drops the link and closes it; the connection
+        /// settings file the window saves on connect and disconnect is put back as it was.
+        /// </summary>
+        public static void WithForm(Action<Form1> body)
+        {
+            string saved = File.ReadAllText(SettingsFile);
+            Sta(() =>
+            {
+                Form1 form = OpenForm();
+                try { body(form); }
+                finally { form.userCom.EthUnConnectFun(); form.Close(); File.WriteAllText(SettingsFile, saved); }
+            });
+        }
+
+        /// <summary>Runs the message loop (timers, boxes) until done() or 5 s.</summary>
+        public static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         /// <summary>
         /// Runs a test body on its own STA thread, as WinForms code expects.
         /// </summary>
@@ -113,6 +143,44 @@ namespace BRAVITIA.Tests
                         Texts.Add(box.Controls.Find("labTitle", true)[0].Text + "|" + box.Controls.Find("labText", true)[0].Text);
                         ((Button)box.Controls.Find(button, true)[0]).PerformClick();
                     }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Answers the first file dialog the program shows while it lives. Under Mono a FileDialog
+    /// shows a managed form (CommonDialog.DialogForm, in Application.OpenForms): the path is
+    /// typed into its file name box and accepted.
+    /// </summary>
+    internal sealed class FileAnswerer : IDisposable
+    {
+        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+
+        public FileAnswerer(string path)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo owner = form.GetType().GetField("owner", Private);
+                    if (owner == null || !form.Visible || !timer.Enabled)
+                        continue;
+                    timer.Stop();
+                    FileDialog dialog = (FileDialog)owner.GetValue(form);
+                    // Accepting needs the shown folder to exist (Mono's default, ~/Desktop, may
+                    // not): go to the file's folder first, as the user would.
+                    object view = typeof(FileDialog).GetField("mwfFileView", Private).GetValue(dialog);
+                    view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
                 }
             };
             timer.Start();

@@ -33,7 +33,7 @@ namespace BRAVITIA.Tests
             board.Registers[80] = 222;      // light A brightness: slot 45
             try
             {
-                SettingsTests.WithForm(form =>
+                WithForm(form =>
                 {
                     SettingsTests.Connect(form, board);
                     ToolStripMenuItem item = Get<ToolStripMenuItem>(form, "查看所有数据ToolStripMenuItem");
@@ -41,10 +41,10 @@ namespace BRAVITIA.Tests
                     ViewAllData view = Assert.Single(Views());
                     try
                     {
-                        SettingsTests.Pump(() => Equals(Shown(view, 45), (ushort)222));
+                        Pump(() => Equals(Shown(view, 45), (ushort)222));
                         Assert.Equal((ushort)222, Shown(view, 45));
                         board.Registers[80] = 111;
-                        SettingsTests.Pump(() => Equals(Shown(view, 45), (ushort)111));
+                        Pump(() => Equals(Shown(view, 45), (ushort)111));
                         Assert.Equal((ushort)111, Shown(view, 45));
 
                         FieldInfo cts = typeof(Form1).GetField("cts", BindingFlags.NonPublic | BindingFlags.Static);
@@ -116,7 +116,7 @@ namespace BRAVITIA.Tests
         [Fact]
         public void AboutMenuOpensTheAboutWindow()
         {
-            SettingsTests.WithForm(form =>
+            WithForm(form =>
             {
                 ContextMenuStrip menu = Get<ContextMenuStrip>(form, "dSkinContextMenuStrip1");
                 // A click on a menu item raises the menu's ItemClicked; Mono's PerformClick does not.
@@ -158,7 +158,7 @@ namespace BRAVITIA.Tests
             Board board = StartBoard();
             try
             {
-                SettingsTests.WithForm(form =>
+                WithForm(form =>
                 {
                     SettingsTests.Connect(form, board);
                     DSkinTabControl pages = Get<DSkinTabControl>(form, "dSkinTabControl1");
@@ -193,7 +193,7 @@ namespace BRAVITIA.Tests
             Board board = StartBoard();
             try
             {
-                SettingsTests.WithForm(form =>
+                WithForm(form =>
                 {
                     SettingsTests.Connect(form, board);
                     Get<DSkinTabControl>(form, "dSkinTabControl1").SelectedIndex = 1;
