@@ -14,8 +14,9 @@ namespace BRAVITIA
         public delegate void TextChangedHandle(object sender, EventArgs e);
 
         /// <summary>
-        /// Raised when an octet's text changes to a non-empty value; the sender is the octet's
-        /// text box (named "Text1".."Text4"), whose Parent is this control.
+        /// Raised when the user changes an octet's text to a non-empty value (text set by the
+        /// program, such as a value read from the board, raises nothing); the sender is the
+        /// octet's text box (named "Text1".."Text4"), whose Parent is this control.
         /// </summary>
         public event TextChangedHandle myControlTextChanged;
 
@@ -90,16 +91,23 @@ namespace BRAVITIA
             }
         }
 
+        /// <summary>Set by a key press, so the text change that follows is the user's.</summary>
+        private bool typed;
+
         private void Text_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Octets take digits only.
             if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
                 e.Handled = true;
+            else
+                typed = true;
         }
 
         private void Text_TextChanged(object sender, EventArgs e)
         {
-            if (((TextBox)sender).Text != "" && myControlTextChanged != null)
+            bool byUser = typed;
+            typed = false;
+            if (byUser && ((TextBox)sender).Text != "" && myControlTextChanged != null)
                 myControlTextChanged(sender, e);
         }
 

@@ -153,7 +153,9 @@ namespace BRAVITIA.Tests
                 Get<UserControl2>(form, "numG1STTime1").Value = 2.5m;
                 Get<TrackBar>(form, "barALight").Value = 150;
                 Get<myCombox>(form, "cbG1Step1").SelectedIndex = 3;
-                Get<myIPaddressBoxc2>(form, "txEthIP").Text4.Text = "101";
+                myIPaddressBoxc2 ip = Get<myIPaddressBoxc2>(form, "txEthIP");
+                Call(ip, "Text_KeyPress", ip.Text4, new KeyPressEventArgs('1'));
+                ip.Text4.Text = "101";
                 myTextBox mac = Get<myTextBox>(form, "txMac6addr");
                 Call(mac, "OnKeyPress", new KeyPressEventArgs('F'));
                 mac.Text = "5F";
@@ -169,6 +171,7 @@ namespace BRAVITIA.Tests
                 board.Registers[80] = 160;
                 board.Registers[96] = 5;
                 board.Registers[229] = 0x4E;
+                board.Registers[222] = 102;
                 Tick(form);
                 Assert.Equal(13.0m, Get<UserControl1>(form, "numLUVol").Value);
                 Assert.Equal(3.0m, Get<UserControl2>(form, "numG1STTime1").Value);
@@ -176,6 +179,7 @@ namespace BRAVITIA.Tests
                 Assert.Equal(160m, Get<UserControl1>(form, "numALight").Value);
                 Assert.Equal(5, Get<myCombox>(form, "cbG1Step1").SelectedIndex);
                 Assert.Equal("4E", mac.Text);
+                Assert.Equal("102", ip.Text4.Text);
                 Assert.Empty(log.Writes);
             });
         }
