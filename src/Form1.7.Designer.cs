@@ -81,7 +81,6 @@ namespace BRAVITIA
             // dSkinLabel49
             // 
             this.dSkinLabel49.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.dSkinLabel49.AutoSize = true;
             this.dSkinLabel49.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel49.ForeColor = System.Drawing.Color.DarkGray;
             this.dSkinLabel49.Location = new System.Drawing.Point(787, 13);
@@ -480,7 +479,6 @@ namespace BRAVITIA
             // dSkinLabel48
             // 
             this.dSkinLabel48.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.dSkinLabel48.AutoSize = true;
             this.dSkinLabel48.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel48.ForeColor = System.Drawing.Color.White;
             this.dSkinLabel48.Location = new System.Drawing.Point(110, 56);
@@ -893,7 +891,6 @@ namespace BRAVITIA
             // 
             // dSkinLabel23
             // 
-            this.dSkinLabel23.AutoSize = true;
             this.dSkinLabel23.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dSkinLabel23.ForeColor = System.Drawing.Color.DarkGray;
             this.dSkinLabel23.Location = new System.Drawing.Point(555, 15);
