@@ -94,6 +94,7 @@ namespace BRAVITIA
             this.labTitle.Name = "labTitle";
             this.labTitle.Size = new System.Drawing.Size(340, 32);
             this.labTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labText.AutoSize = false;
             this.labText.Location = new System.Drawing.Point(20, 56);
             this.labText.Name = "labText";
             this.labText.Size = new System.Drawing.Size(376, 40);

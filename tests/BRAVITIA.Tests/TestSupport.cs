@@ -130,6 +130,8 @@ namespace BRAVITIA.Tests
     public sealed class BoxAnswerer : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
+        /// <summary>False once a shown box's text ran past its client area.</summary>
+        public bool TextFits = true;
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
         public BoxAnswerer(string button = "btnOk")
@@ -140,7 +142,9 @@ namespace BRAVITIA.Tests
                 {
                     if (box is myMessagebox && box.Visible)
                     {
-                        Texts.Add(box.Controls.Find("labTitle", true)[0].Text + "|" + box.Controls.Find("labText", true)[0].Text);
+                        Control text = box.Controls.Find("labText", true)[0];
+                        Texts.Add(box.Controls.Find("labTitle", true)[0].Text + "|" + text.Text);
+                        TextFits &= text.Right <= box.ClientSize.Width && text.Bottom <= box.ClientSize.Height;
                         ((Button)box.Controls.Find(button, true)[0]).PerformClick();
                     }
                 }

@@ -206,6 +206,7 @@ namespace BRAVITIA.Tests
                     {
                         click();
                         Assert.StartsWith("光源亮度修改提示|", Assert.Single(boxes.Texts));
+                        Assert.True(boxes.TextFits);
                     }
                     Assert.False(limit.Enabled);
                     Assert.False(bar.Enabled);
