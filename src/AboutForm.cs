@@ -22,15 +22,6 @@ namespace BRAVITIA
             Close();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.labName = new DSkin.Controls.DSkinLabel();
@@ -65,8 +56,6 @@ namespace BRAVITIA
             this.Text = "关于";
             base.ResumeLayout(false);
         }
-
-        private System.ComponentModel.IContainer components;
 
         private DSkin.Controls.DSkinLabel labName;
 

@@ -88,15 +88,6 @@ namespace BRAVITIA
             PerformLayout();
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.labText = new DSkin.Controls.DSkinLabel();
@@ -121,8 +112,6 @@ namespace BRAVITIA
             ((System.ComponentModel.ISupportInitialize)(this.numValue)).EndInit();
             base.ResumeLayout(false);
         }
-
-        private System.ComponentModel.IContainer components;
 
         private DSkin.Controls.DSkinLabel labText;
 

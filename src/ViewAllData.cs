@@ -119,15 +119,6 @@ namespace BRAVITIA
                 exitthreadeven(this, EventArgs.Empty);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.labCaption = new DSkin.Controls.DSkinLabel();
@@ -179,8 +170,6 @@ namespace BRAVITIA
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             base.ResumeLayout(false);
         }
-
-        private System.ComponentModel.IContainer components;
 
         private DSkin.Controls.DSkinLabel labCaption;
 

@@ -9,11 +9,6 @@ namespace BRAVITIA
     /// </summary>
     public class myButton : DSkinButton
     {
-        public myButton()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>Register written on click.</summary>
         public int modbusaddr { get; set; }
 
@@ -30,22 +25,5 @@ namespace BRAVITIA
         public ushort andStaValue { get; set; }
 
         public bool switchOnOff { get; set; }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            base.SuspendLayout();
-            base.ResumeLayout(false);
-        }
-
-        private System.ComponentModel.IContainer components;
     }
 }

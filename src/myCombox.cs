@@ -5,11 +5,6 @@ namespace BRAVITIA
     /// <summary>Combo box bound to one register: the selected index is the register value.</summary>
     public class myCombox : DSkinComboBox
     {
-        public myCombox()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>Register the selected index is read from and written to.</summary>
         public int modbusaddr { get; set; }
 
@@ -18,22 +13,5 @@ namespace BRAVITIA
         {
             base.Items.Add(item);
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            base.SuspendLayout();
-            base.ResumeLayout(false);
-        }
-
-        private System.ComponentModel.IContainer components;
     }
 }

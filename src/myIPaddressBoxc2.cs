@@ -111,15 +111,6 @@ namespace BRAVITIA
                 myControlTextChanged(sender, e);
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.Text1 = new DSkin.Controls.DSkinTextBox();
@@ -171,8 +162,6 @@ namespace BRAVITIA
             dot.Text = ".";
             dot.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
         }
-
-        private System.ComponentModel.IContainer components;
 
         public DSkin.Controls.DSkinTextBox Text1;
 

@@ -68,15 +68,6 @@ namespace BRAVITIA
             return ShowDialog() == DialogResult.OK ? "ok" : "cancel";
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.iconMsg = new DSkin.Controls.DSkinIcon();
@@ -128,8 +119,6 @@ namespace BRAVITIA
             base.ResumeLayout(false);
             base.PerformLayout();
         }
-
-        private System.ComponentModel.IContainer components;
 
         private DSkin.Controls.DSkinIcon iconMsg;
 

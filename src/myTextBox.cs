@@ -6,11 +6,6 @@ namespace BRAVITIA
     /// <summary>Text box for one MAC byte (hex), bound to one register.</summary>
     public class myTextBox : DSkinTextBox
     {
-        public myTextBox()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>Register the byte is read from and written to.</summary>
         public int modbusaddr { get; set; }
 
@@ -25,22 +20,5 @@ namespace BRAVITIA
             mac1sf = true;
             base.OnKeyPress(e);
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent()
-        {
-            base.SuspendLayout();
-            base.ResumeLayout(false);
-        }
-
-        private System.ComponentModel.IContainer components;
     }
 }
