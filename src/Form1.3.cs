@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Text;
+using System.IO;
 using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -28,12 +29,7 @@ namespace BRAVITIA
         // 创建一个字体
         private PrivateFontCollection pfc = new PrivateFontCollection();
 
-        /// <summary>
-        /// CurrentDirectory is the process working directory, not the folder of the executable. A
-        /// launch from a shortcut or shell with another working directory looks for this file
-        /// somewhere else.
-        /// </summary>
-        private string txtlocal = Environment.CurrentDirectory + "\\ReadOnly\\ConnectParaneters.txt";
+        private string txtlocal = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly\\ConnectParaneters.txt");
 
         private List<string> Com485list = new List<string>();
 
@@ -51,8 +47,8 @@ namespace BRAVITIA
             this.InitializeComponent();
 
             // 1. 添加字体文件
-            string fontFile1 = Environment.CurrentDirectory + "\\Font\\SourceHanSansCN-Bold.ttf";
-            string fontFile2 = Environment.CurrentDirectory + "\\Font\\SourceHanSansCN-Normal.ttf";
+            string fontFile1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Font\\SourceHanSansCN-Bold.ttf");
+            string fontFile2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Font\\SourceHanSansCN-Normal.ttf");
             string[] fontFileArr = { fontFile1, fontFile2 };
 
             for (int i = 0; i < fontFileArr.Length; i++)

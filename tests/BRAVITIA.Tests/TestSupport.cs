@@ -59,12 +59,13 @@ namespace BRAVITIA.Tests
         }
 
         /// <summary>
-        /// Creates and shows the main window as Program.Main does, from the output folder that
-        /// holds its Font and ReadOnly files. Call inside Sta.
+        /// Creates and shows the main window as Program.Main does, with a working directory other
+        /// than the output folder that holds its Font and ReadOnly files, as a shortcut or shell
+        /// may start it. Call inside Sta.
         /// </summary>
         public static Form1 OpenForm()
         {
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
             Form1 form = new Form1();
             // Closing the main window ends the process (Environment.Exit in Form1_FormClosed),
             // which would end the test run: tests close it without that handler.
