@@ -809,8 +809,12 @@ namespace BRAVITIA
             DSkinTextBox textBox = sender as DSkinTextBox;
             myIPaddressBoxc2 text = (myIPaddressBoxc2)textBox.Parent;
 
-            // The name of the inner box picks which of the four registers gets the octet. The text
-            // must parse as an unsigned 16-bit number, or Convert.ToUInt16 throws.
+            // The name of the inner box picks which of the four registers gets the octet. Text
+            // that does not parse as an unsigned 16-bit number is ignored.
+            if (!UInt16.TryParse(textBox.Text, out _))
+            {
+                return;
+            }
             switch (textBox.Name)
             {
                 case "Text1":
