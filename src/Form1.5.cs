@@ -135,7 +135,12 @@ namespace BRAVITIA
                             NetWorkList.Add(ip);
                             //一定要拆分开注册表查询方式  
                             string keyCardPath = "SYSTEM\\CurrentControlSet\\Control\\Network\\{4D36E972-E325-11CE-BFC1-08002BE10318}\\" + WinCard.Id + "\\Connection";
-                            string PnpInstanceID = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(keyCardPath, false).GetValue("PnpInstanceID", "").ToString();
+                            string PnpInstanceID = "";
+                            using (RegistryKey cardKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(keyCardPath, false))
+                            {
+                                if (cardKey != null)
+                                    PnpInstanceID = cardKey.GetValue("PnpInstanceID", "").ToString();
+                            }
                             // A PnpInstanceID starting with "PCI" marks a card counted as
                             // physical. A missing value reads as an empty string and gives 0.
                             int CardType = PnpInstanceID.Length > 3 && PnpInstanceID.Substring(0, 3) == "PCI" ? 1 : 0;

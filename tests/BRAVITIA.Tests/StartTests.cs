@@ -1,4 +1,7 @@
 using DSkin.Controls;
+using System;
+using System.Diagnostics;
+using System.IO;
 using Xunit;
 using static BRAVITIA.Tests.TestSupport;
 
@@ -30,6 +33,28 @@ namespace BRAVITIA.Tests
                     form.Close();
                 }
             });
+        }
+
+        [Fact]
+        public void ProgramStartsWhenNoAdapterHasARegistryEntry()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BRAVITIA.exe") + "\"");
+            start.UseShellExecute = false;
+            start.WorkingDirectory = Path.GetTempPath();
+            // An empty registry: the adapters have no Connection key.
+            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            using (Process program = Process.Start(start))
+            {
+                try
+                {
+                    Assert.False(program.WaitForExit(5000));
+                }
+                finally
+                {
+                    if (!program.HasExited)
+                        program.Kill();
+                }
+            }
         }
     }
 }
