@@ -283,10 +283,10 @@ namespace BRAVITIA
             {
                 try
                 {
-                    // The new file is a copy of the template ReadOnly\备份.xls, found under the
-                    // current directory. Overwrite is true, so an existing file at the chosen path
+                    // The new file is a copy of the template ReadOnly\备份.xls, in the program's
+                    // folder. Overwrite is true, so an existing file at the chosen path
                     // is replaced.
-                    FileInfo fileInfo = new FileInfo(Environment.CurrentDirectory + "\\ReadOnly\\备份.xls");
+                    FileInfo fileInfo = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly\\备份.xls"));
                     fileInfo.CopyTo(localFilePath, true);
                     IWorkbook wk = WorkbookFactory.Create(localFilePath);
 
@@ -341,7 +341,7 @@ namespace BRAVITIA
             {
                 try
                 {
-                    FileInfo fileInfo = new FileInfo(Environment.CurrentDirectory + "\\ReadOnly\\备份.xls");
+                    FileInfo fileInfo = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReadOnly\\备份.xls"));
                     fileInfo.CopyTo(localFilePath, true);
 
                     IWorkbook wk = WorkbookFactory.Create(localFilePath);
