@@ -903,10 +903,10 @@ namespace BRAVITIA
                 case 0://IP等信息发送
                     for (int i = 0; i < 12; i++)
                     {
-                        // IP fields are decimal text. Convert.ToUInt16 throws on empty or
-                        // non-numeric text, or on values above 65535, and ComSend does not catch
-                        // it.
-                        NetSendReg[i] = Convert.ToUInt16(ipdE[211 + i].Text.Trim());
+                        // IP fields are decimal text. An empty or non-numeric field, or a value
+                        // above 65535, ends the sequence with 255 before anything is written.
+                        if (!UInt16.TryParse(ipdE[211 + i].Text.Trim(), out NetSendReg[i]))
+                            return 255;
                     }
                     NetSendReg[12] = (ushort)ModeparE[223].Value;
                     for (int i = 13; i < 19; i++)

@@ -182,13 +182,19 @@ namespace BRAVITIA.Tests
         }
 
         [Fact]
-        public void ComSendGives255WhenTheUnlockWriteFails()
+        public void ComSendGives255WhenAnAddressFieldIsEmptyOrTheUnlockWriteFails()
         {
             Board board = StartBoard();
             WithForm(form =>
             {
                 Connect(form, board);
                 OpenRecipe(form, 502);
+                myIPaddressBoxc2 ip = Get<myIPaddressBoxc2>(form, "txEthIPE");
+                string octet = ip.myText4;
+                ip.myText4 = "";
+                Assert.Equal(255, form.userCom.ComSend());
+                Assert.Equal(0, form.userCom.next2);
+                ip.myText4 = octet;
                 Assert.Equal(0, form.userCom.ComSend());
                 board.Stop();
                 Assert.Equal(255, form.userCom.ComSend());
