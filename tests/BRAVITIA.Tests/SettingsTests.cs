@@ -236,7 +236,7 @@ namespace BRAVITIA.Tests
         }
 
         /// <summary>
-        /// No serial link completes under Mono (PLAN.md): the attempt fails without a box and
+        /// No serial link completes under Mono (see the README): the attempt fails without a box and
         /// leaves the disconnected state; rescan refills the port list; disconnect keeps it.
         /// </summary>
         [Fact]
