@@ -479,13 +479,13 @@ namespace BRAVITIA
             switch (next)
             {
                 case 0://读取mode寄存器数据
+                    datacnt = 0;
                     if (Read0x03CmdFun(16, 39, ref ModeReg))
                     {
-                        // datacnt is reset only here, so the dataAll slots follow the case order:
+                        // datacnt is reset first, so the dataAll slots follow the case order:
                         // mode 0–38, motor 39–44, light 45–48, group 49–80, direction 81–96,
                         // feeder 97–98. Slots 99–106 are fixed and hold the extra words of the
                         // newer layout.
-                        datacnt = 0;
                         for (int i = 0; i < 39; i++)
                         {
                             dataAll[datacnt++] = ModeReg[i];

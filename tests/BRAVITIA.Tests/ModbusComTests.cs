@@ -1,5 +1,8 @@
+using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Device;
+using Modbus.Device;
 using Xunit;
 using static BRAVITIA.Tests.TestSupport;
 
@@ -36,6 +39,48 @@ namespace BRAVITIA.Tests
                 Assert.Equal(255m, com.userData.ModeDic[215]);
                 Assert.Equal(135, ModbusCom.dataAll[1]);
                 Assert.True(com.userData._IsNewVerFlag);
+            }
+            finally
+            {
+                com.EthUnConnectFun();
+                board.Stop();
+            }
+        }
+
+        /// <summary>The program's link, with every read of the mode block (16–54) failing.</summary>
+        private sealed class ModeReadFails : IModbusMaster
+        {
+            private readonly IModbusMaster inner;
+            public ModeReadFails(IModbusMaster inner) { this.inner = inner; }
+            public ModbusTransport Transport { get { return inner.Transport; } }
+            public ushort[] ReadHoldingRegisters(byte id, ushort start, ushort count)
+            {
+                if (start == 16)
+                    throw new IOException("no reply");
+                return inner.ReadHoldingRegisters(id, start, count);
+            }
+            public void WriteSingleRegister(byte id, ushort address, ushort value) { inner.WriteSingleRegister(id, address, value); }
+            public void WriteMultipleRegisters(byte id, ushort start, ushort[] data) { inner.WriteMultipleRegisters(id, start, data); }
+            public Task WriteMultipleRegistersAsync(byte id, ushort start, ushort[] data) { return inner.WriteMultipleRegistersAsync(id, start, data); }
+        }
+
+        [Fact]
+        public void PollingGoesOnWhenTheModeBlockReadFails()
+        {
+            Board board = StartBoard();
+            ModbusCom com = new ModbusCom();
+            RecordEvents(com);
+            try
+            {
+                Assert.True(com.EthConnectFun("127.0.0.1", board.Port, "127.0.0.1"));
+                for (int i = 0; i < 8; i++)
+                    com.DataGet();
+                ModbusCom.master = new ModeReadFails(ModbusCom.master);
+                board.Registers[160] = 9;   // ZU resonance angle
+                for (int i = 0; i < 16; i++)
+                    com.DataGet();
+
+                Assert.Equal(9m, com.userData.ModeDic[160]);
             }
             finally
             {
