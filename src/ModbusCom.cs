@@ -895,8 +895,8 @@ namespace BRAVITIA
         public int ComSend()//0完成，15跳出循环，255没有找到设备
         {
             // Runs one step per call. Returns 0 while more steps follow, 15 when the sequence is
-            // done and the link has been closed, and 255 when the controller did not answer. next2
-            // is back at 0 after 15 or 255.
+            // done and the link has been closed, and 255 when a field can't be sent or the
+            // controller did not answer. next2 is back at 0 after 15 or 255.
             string ipaddr;
             switch (next2)
             {
@@ -911,9 +911,11 @@ namespace BRAVITIA
                     NetSendReg[12] = (ushort)ModeparE[223].Value;
                     for (int i = 13; i < 19; i++)
                     {
-                        // MAC fields are parsed as hex. macdicE is indexed 211 + i, so i from 13
-                        // to 18 covers keys 224 to 229.
-                        NetSendReg[i] = Convert.ToUInt16(macdicE[211 + i].Text.Trim(), 16);
+                        // MAC fields are parsed as hex, and one that isn't also ends the sequence
+                        // with 255. macdicE is indexed 211 + i, so i from 13 to 18 covers keys 224
+                        // to 229.
+                        if (!UInt16.TryParse(macdicE[211 + i].Text.Trim(), System.Globalization.NumberStyles.HexNumber, null, out NetSendReg[i]))
+                            return 255;
                     }
                     // The blocking write finishes before the next step writes register 2071, which
                     // keeps the two writes in order.

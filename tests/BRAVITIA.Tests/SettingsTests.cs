@@ -195,6 +195,11 @@ namespace BRAVITIA.Tests
                 Assert.Equal(255, form.userCom.ComSend());
                 Assert.Equal(0, form.userCom.next2);
                 ip.myText4 = octet;
+                Control mac = Get<Control>(form, "txMac6addrE");
+                string macByte = mac.Text;
+                mac.Text = "";
+                Assert.Equal(255, form.userCom.ComSend());
+                mac.Text = macByte;
                 Assert.Equal(0, form.userCom.ComSend());
                 board.Stop();
                 Assert.Equal(255, form.userCom.ComSend());
